@@ -3,7 +3,7 @@ namespace OneDarkProPlus {
     /// Compile-time constants, so any code that references them gets the values baked in and must
     /// be rebuilt when they change.
     /// </summary>
-    internal sealed class Vsix
+    internal sealed class SourceExtension
     {
         /// <summary>
         /// Id must stay the same across releases.
